@@ -56,7 +56,10 @@ public class MainFormTests : IDisposable
         {
             grid.DataSource = null;
         }
-        main.Close();
+        foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+        {
+            form.Dispose();
+        }
     }
 
     static T Get<T>(object owner, string field)
@@ -100,7 +103,7 @@ public class MainFormTests : IDisposable
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == type && f.Visible);
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == type && f.Modal);
             if (form != null)
             {
                 timer.Dispose();
@@ -311,12 +314,12 @@ public class MainFormTests : IDisposable
     [Fact]
     public void DeleteTaskStopsItsRunnerBeforeItSends()
     {
-        AddTask(0, DateTime.Now.AddSeconds(1));
+        AddTask(0, DateTime.Now.AddSeconds(2));
         Select("taskList_listview", 0);
         Click("删除任务ToolStripMenuItem");
         Assert.Empty(MainForm.taskList);
 
-        Thread.Sleep(2000);
+        Thread.Sleep(2500);
         Application.DoEvents();
         Assert.DoesNotContain("满99减10", LogText);
     }
