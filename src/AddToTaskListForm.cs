@@ -26,7 +26,6 @@ namespace 京东抢券
             coupon_label.Text = dCoupon.券名称;
             user_comboBox.DisplayMember = "用户名";
             user_comboBox.DataSource = MainForm.cookieList.ToList();
-            time_dateTimePicker.Value = DateTime.Now;
         }
 
         private void ok_button_Click(object sender, EventArgs e)
