@@ -176,6 +176,7 @@ namespace 京东抢券
                 Console.WriteLine(dCookie.ToString());
             }
             form.Close();
+            form.Dispose();
         }
         /// <summary>
         /// Callable from any thread: the append, caret move and scroll run later on the UI thread
