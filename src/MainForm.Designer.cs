@@ -21,7 +21,7 @@ namespace 京东抢券
             this.logText_contextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.复制ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.清空ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.label2 = new System.Windows.Forms.Label();
+            this.taskLog_label = new System.Windows.Forms.Label();
             this.addCookie_button = new System.Windows.Forms.Button();
             this.cookie_listview = new System.Windows.Forms.DataGridView();
             this.cookie_contextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -41,11 +41,11 @@ namespace 京东抢券
             this.删除任务ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exportCoupon_button = new System.Windows.Forms.Button();
             this.clearCoupon_button = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
-            this.button4 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button5 = new System.Windows.Forms.Button();
+            this.readInfo_button = new System.Windows.Forms.Button();
+            this.extractCookie_button = new System.Windows.Forms.Button();
+            this.joinGroup_button = new System.Windows.Forms.Button();
+            this.checkCookie_button = new System.Windows.Forms.Button();
+            this.exportCookie_button = new System.Windows.Forms.Button();
             this.logText_contextMenuStrip.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cookie_listview)).BeginInit();
             this.cookie_contextMenuStrip.SuspendLayout();
@@ -101,15 +101,15 @@ namespace 京东抢券
             this.清空ToolStripMenuItem.Text = "清空";
             this.清空ToolStripMenuItem.Click += new System.EventHandler(this.清空ToolStripMenuItem_Click);
             // 
-            // label2
+            // taskLog_label
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(30, 412);
-            this.label2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(67, 15);
-            this.label2.TabIndex = 7;
-            this.label2.Text = "任务日志";
+            this.taskLog_label.AutoSize = true;
+            this.taskLog_label.Location = new System.Drawing.Point(30, 412);
+            this.taskLog_label.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.taskLog_label.Name = "taskLog_label";
+            this.taskLog_label.Size = new System.Drawing.Size(67, 15);
+            this.taskLog_label.TabIndex = 7;
+            this.taskLog_label.Text = "任务日志";
             // 
             // addCookie_button
             // 
@@ -296,73 +296,73 @@ namespace 京东抢券
             this.clearCoupon_button.UseVisualStyleBackColor = true;
             this.clearCoupon_button.Click += new System.EventHandler(this.clearCoupon_button_Click);
             // 
-            // button2
+            // readInfo_button
             // 
-            this.button2.Location = new System.Drawing.Point(482, 29);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(110, 36);
-            this.button2.TabIndex = 18;
-            this.button2.Text = "读取信息";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.readInfo_button.Location = new System.Drawing.Point(482, 29);
+            this.readInfo_button.Name = "readInfo_button";
+            this.readInfo_button.Size = new System.Drawing.Size(110, 36);
+            this.readInfo_button.TabIndex = 18;
+            this.readInfo_button.Text = "读取信息";
+            this.readInfo_button.UseVisualStyleBackColor = true;
+            this.readInfo_button.Click += new System.EventHandler(this.readInfo_button_Click);
             // 
-            // button3
+            // extractCookie_button
             // 
-            this.button3.Location = new System.Drawing.Point(179, 29);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(133, 35);
-            this.button3.TabIndex = 19;
-            this.button3.Text = "提取cookie";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.extractCookie_button.Location = new System.Drawing.Point(179, 29);
+            this.extractCookie_button.Name = "extractCookie_button";
+            this.extractCookie_button.Size = new System.Drawing.Size(133, 35);
+            this.extractCookie_button.TabIndex = 19;
+            this.extractCookie_button.Text = "提取cookie";
+            this.extractCookie_button.UseVisualStyleBackColor = true;
+            this.extractCookie_button.Click += new System.EventHandler(this.extractCookie_button_Click);
             // 
-            // button4
+            // joinGroup_button
             // 
-            this.button4.Location = new System.Drawing.Point(1073, 29);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(119, 36);
-            this.button4.TabIndex = 20;
-            this.button4.Text = "加入交流群";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.joinGroup_button.Location = new System.Drawing.Point(1073, 29);
+            this.joinGroup_button.Name = "joinGroup_button";
+            this.joinGroup_button.Size = new System.Drawing.Size(119, 36);
+            this.joinGroup_button.TabIndex = 20;
+            this.joinGroup_button.Text = "加入交流群";
+            this.joinGroup_button.UseVisualStyleBackColor = true;
+            this.joinGroup_button.Click += new System.EventHandler(this.joinGroup_button_Click);
             // 
-            // button1
+            // checkCookie_button
             // 
-            this.button1.Location = new System.Drawing.Point(469, 383);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(184, 44);
-            this.button1.TabIndex = 21;
-            this.button1.Text = "检测cookie是否有效";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.checkCookie_button.Location = new System.Drawing.Point(469, 383);
+            this.checkCookie_button.Name = "checkCookie_button";
+            this.checkCookie_button.Size = new System.Drawing.Size(184, 44);
+            this.checkCookie_button.TabIndex = 21;
+            this.checkCookie_button.Text = "检测cookie是否有效";
+            this.checkCookie_button.UseVisualStyleBackColor = true;
+            this.checkCookie_button.Click += new System.EventHandler(this.checkCookie_button_Click);
             // 
-            // button5
+            // exportCookie_button
             // 
-            this.button5.Location = new System.Drawing.Point(336, 29);
-            this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(112, 36);
-            this.button5.TabIndex = 22;
-            this.button5.Text = "导出cookie";
-            this.button5.UseVisualStyleBackColor = true;
-            this.button5.Click += new System.EventHandler(this.button5_Click);
+            this.exportCookie_button.Location = new System.Drawing.Point(336, 29);
+            this.exportCookie_button.Name = "exportCookie_button";
+            this.exportCookie_button.Size = new System.Drawing.Size(112, 36);
+            this.exportCookie_button.TabIndex = 22;
+            this.exportCookie_button.Text = "导出cookie";
+            this.exportCookie_button.UseVisualStyleBackColor = true;
+            this.exportCookie_button.Click += new System.EventHandler(this.exportCookie_button_Click);
             // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1304, 749);
-            this.Controls.Add(this.button5);
-            this.Controls.Add(this.button1);
-            this.Controls.Add(this.button4);
-            this.Controls.Add(this.button3);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.exportCookie_button);
+            this.Controls.Add(this.checkCookie_button);
+            this.Controls.Add(this.joinGroup_button);
+            this.Controls.Add(this.extractCookie_button);
+            this.Controls.Add(this.readInfo_button);
             this.Controls.Add(this.clearCoupon_button);
             this.Controls.Add(this.exportCoupon_button);
             this.Controls.Add(this.taskList_listview);
             this.Controls.Add(this.couponList_listview);
             this.Controls.Add(this.cookie_listview);
             this.Controls.Add(this.addCookie_button);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.taskLog_label);
             this.Controls.Add(this.taskLog_textbox);
             this.Controls.Add(this.addTask_button);
             this.Margin = new System.Windows.Forms.Padding(4);
@@ -383,7 +383,7 @@ namespace 京东抢券
 
         private System.Windows.Forms.Button addTask_button;
         private System.Windows.Forms.TextBox taskLog_textbox;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label taskLog_label;
         private System.Windows.Forms.Button addCookie_button;
         private System.Windows.Forms.DataGridView cookie_listview;
         private System.Windows.Forms.DataGridView couponList_listview;
@@ -406,10 +406,10 @@ namespace 京东抢券
         private System.Windows.Forms.ToolStripMenuItem 清空ToolStripMenuItem;
         private System.Windows.Forms.Button exportCoupon_button;
         private System.Windows.Forms.Button clearCoupon_button;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Button button4;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button readInfo_button;
+        private System.Windows.Forms.Button extractCookie_button;
+        private System.Windows.Forms.Button joinGroup_button;
+        private System.Windows.Forms.Button checkCookie_button;
+        private System.Windows.Forms.Button exportCookie_button;
     }
 }

@@ -135,7 +135,7 @@ namespace 京东抢券
         /// anything else as valid. The threads run in parallel, so log lines arrive in any order
         /// and do not name the cookie.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void checkCookie_button_Click(object sender, EventArgs e)
         {
             for (int i = 0; i < cookieList.Count; i++)
             {
@@ -371,25 +371,25 @@ namespace 京东抢券
             couponList.Clear();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void readInfo_button_Click(object sender, EventArgs e)
         {
             // Rereads both files and appends, so entries already shown are added again.
             addTask();
             addCookie();
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void extractCookie_button_Click(object sender, EventArgs e)
         {
             MessageBox.Show("功能开发中，等待后续，新版加群或者等帖子更新");
             return;
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void joinGroup_button_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("https://chat.example/join/group");
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void exportCookie_button_Click(object sender, EventArgs e)
         {
             if (cookieList.Count != 0)
             {

@@ -164,13 +164,13 @@ public class MainFormTests : IDisposable
     [Fact]
     public void ReadInfoLoadsBothFilesAgainAndAMissingFileLoadsNothing()
     {
-        Click("button2");
+        Click("readInfo_button");
         Assert.Equal(4, MainForm.cookieList.Count);
         Assert.Equal(2, MainForm.couponList.Count);
 
         File.Delete("yhq.txt");
         File.Delete("cookie.txt");
-        Click("button2");
+        Click("readInfo_button");
         Assert.Equal(4, MainForm.cookieList.Count);
         Assert.Equal(2, MainForm.couponList.Count);
     }
@@ -219,17 +219,17 @@ public class MainFormTests : IDisposable
     public void ExportCookieWritesTheLoginsAsJsonAndRefusesAnEmptyList()
     {
         string path = Path.GetFullPath("cookies-out.txt");
-        ChooseFile("button5", path);
+        ChooseFile("exportCookie_button", path);
         Assert.Equal(new[] { "pt_key=good", "pt_key=bad" }, JsonUtils.ReaderJsonData<DCookie[]>(File.ReadAllText(path)).Select(c => c.Cookie));
 
         MainForm.cookieList.Clear();
-        Assert.Equal("没有可以导出的cookie！", Message("button5"));
+        Assert.Equal("没有可以导出的cookie！", Message("exportCookie_button"));
     }
 
     [Fact]
     public void CheckCookieLogsValidAndInvalidFromTheSite()
     {
-        Click("button1");
+        Click("checkCookie_button");
         Pump(() => LogText.Contains("Cookie有效") && LogText.Contains("Cookie失效"));
         Assert.Contains("Cookie有效", LogText);
         Assert.Contains("Cookie失效", LogText);
