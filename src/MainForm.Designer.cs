@@ -16,7 +16,7 @@ namespace 京东抢券
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.addTask_button = new System.Windows.Forms.Button();
+            this.importCoupon_button = new System.Windows.Forms.Button();
             this.taskLog_textbox = new System.Windows.Forms.TextBox();
             this.logText_contextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.复制ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -55,16 +55,16 @@ namespace 京东抢券
             this.task_contextMenuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
-            // addTask_button
+            // importCoupon_button
             // 
-            this.addTask_button.Location = new System.Drawing.Point(705, 29);
-            this.addTask_button.Margin = new System.Windows.Forms.Padding(4);
-            this.addTask_button.Name = "addTask_button";
-            this.addTask_button.Size = new System.Drawing.Size(108, 36);
-            this.addTask_button.TabIndex = 5;
-            this.addTask_button.Text = "导入优惠券";
-            this.addTask_button.UseVisualStyleBackColor = true;
-            this.addTask_button.Click += new System.EventHandler(this.addTask_button_Click);
+            this.importCoupon_button.Location = new System.Drawing.Point(705, 29);
+            this.importCoupon_button.Margin = new System.Windows.Forms.Padding(4);
+            this.importCoupon_button.Name = "importCoupon_button";
+            this.importCoupon_button.Size = new System.Drawing.Size(108, 36);
+            this.importCoupon_button.TabIndex = 5;
+            this.importCoupon_button.Text = "导入优惠券";
+            this.importCoupon_button.UseVisualStyleBackColor = true;
+            this.importCoupon_button.Click += new System.EventHandler(this.importCoupon_button_Click);
             // 
             // taskLog_textbox
             // 
@@ -364,7 +364,7 @@ namespace 京东抢券
             this.Controls.Add(this.addCookie_button);
             this.Controls.Add(this.taskLog_label);
             this.Controls.Add(this.taskLog_textbox);
-            this.Controls.Add(this.addTask_button);
+            this.Controls.Add(this.importCoupon_button);
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "MainForm";
             this.ShowIcon = false;
@@ -381,7 +381,7 @@ namespace 京东抢券
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.Button addTask_button;
+        private System.Windows.Forms.Button importCoupon_button;
         private System.Windows.Forms.TextBox taskLog_textbox;
         private System.Windows.Forms.Label taskLog_label;
         private System.Windows.Forms.Button addCookie_button;

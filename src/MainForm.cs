@@ -49,8 +49,8 @@ namespace 京东抢券
             logTextBox = taskLog_textbox;
             // Loading happens after logTextBox is set and the grids are bound, so loaded rows
             // appear at once.
-            addTask();
-            addCookie();
+            loadCoupons();
+            loadCookies();
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace 京东抢券
         /// any Add, so a missing file or bad JSON adds nothing and is ignored silently. Calling it
         /// again appends the same entries a second time.
         /// </summary>
-        public void addTask()
+        public void loadCoupons()
         {
             List<DCoupon> coupons = new List<DCoupon>();
             try
@@ -77,9 +77,9 @@ namespace 京东抢券
             
         }
         /// <summary>
-        /// Same pattern as addTask, for cookie.txt and cookieList.
+        /// Same pattern as loadCoupons, for cookie.txt and cookieList.
         /// </summary>
-        public void addCookie()
+        public void loadCookies()
         {
             List<DCookie> cookies = new List<DCookie>();
             try
@@ -228,7 +228,7 @@ namespace 京东抢券
             }
         }
 
-        private void addTask_button_Click(object sender, EventArgs e)
+        private void importCoupon_button_Click(object sender, EventArgs e)
         {
             OpenFileDialog fileDialog = new OpenFileDialog();
             fileDialog.Title = "选择优惠券数据文件";
@@ -374,8 +374,8 @@ namespace 京东抢券
         private void readInfo_button_Click(object sender, EventArgs e)
         {
             // Rereads both files and appends, so entries already shown are added again.
-            addTask();
-            addCookie();
+            loadCoupons();
+            loadCookies();
         }
 
         private void extractCookie_button_Click(object sender, EventArgs e)

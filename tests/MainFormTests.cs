@@ -239,12 +239,12 @@ public class MainFormTests : IDisposable
     public void ImportCouponsAppendsAndAMalformedFileAddsNothing()
     {
         File.WriteAllText("more.txt", Coupons.Replace("满99减10", "满199减20"));
-        ChooseFile("addTask_button", Path.GetFullPath("more.txt"));
+        ChooseFile("importCoupon_button", Path.GetFullPath("more.txt"));
         Assert.Equal(new[] { "满99减10", "满199减20" }, MainForm.couponList.Select(c => c.券名称));
 
         File.WriteAllText("bad.txt", "{\"券名称\":");
         Answer("MessageBoxForm", f => { Assert.Equal("数据格式错误！", Get<string>(f, "msgbox_text")); f.Close(); });
-        ChooseFile("addTask_button", Path.GetFullPath("bad.txt"));
+        ChooseFile("importCoupon_button", Path.GetFullPath("bad.txt"));
         Assert.Equal(2, MainForm.couponList.Count);
     }
 
