@@ -5,11 +5,11 @@ using 京东抢券.Data;
 namespace 京东抢券
 {
     /// <summary>
-    /// Adds or edits a login. 确定 sets flag and closes; getCookie builds the login from the boxes.
+    /// Adds or edits a login. 确定 sets confirmed and closes; getCookie builds the login from the boxes.
     /// </summary>
     public partial class AddCookieForm : Form
     {
-        public bool flag = false;
+        public bool confirmed = false;
 
         public AddCookieForm()
         {
@@ -29,7 +29,7 @@ namespace 京东抢券
 
         private void ok_button_Click(object sender, EventArgs e)
         {
-            flag = true;
+            confirmed = true;
             Close();
         }
     }

@@ -168,8 +168,8 @@ namespace 京东抢券
             DCookie dCookie = new DCookie();
             AddCookieForm form = new AddCookieForm();
             form.ShowDialog();
-            // Only a dialog that set flag adds a login; otherwise the list stays unchanged.
-            if (form.flag)
+            // Only a confirmed dialog adds a login; otherwise the list stays unchanged.
+            if (form.confirmed)
             {
                 dCookie = form.getCookie();
                 cookieList.Add(dCookie);
@@ -222,7 +222,7 @@ namespace 京东抢券
                 form.Close();
                 form.Dispose();
                 // The dialog's result replaces the row whichever way the dialog closed, unlike
-                // adding, which checks flag.
+                // adding, which checks confirmed.
                 cookieList[index] = dCookie;
                 break;
             }
