@@ -184,7 +184,7 @@ namespace 京东抢券
             this.添加到任务_ToolStripMenuItem,
             this.删除优惠券_ToolStripMenuItem,
             this.编辑优惠券ToolStripMenuItem});
-            this.coupon_contextMenuStrip.Name = "contextMenuStrip1";
+            this.coupon_contextMenuStrip.Name = "coupon_contextMenuStrip";
             this.coupon_contextMenuStrip.Size = new System.Drawing.Size(154, 76);
             // 
             // 添加到任务_ToolStripMenuItem
