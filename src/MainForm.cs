@@ -70,7 +70,7 @@ namespace 京东抢券
                     MainForm.couponList.Add(item);
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
 
             }
@@ -91,7 +91,7 @@ namespace 京东抢券
                     MainForm.cookieList.Add(item);
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
 
             }
